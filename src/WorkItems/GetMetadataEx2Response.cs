@@ -1,0 +1,40 @@
+namespace Balder.Build.Tasks.WorkItems {
+    using System.Xml.Serialization;
+    using System.Data;
+    using System.ServiceModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetMetadataEx2Response", WrapperNamespace="http://schemas.microsoft.com/TeamFoundation/2005/06/WorkItemTracking/ClientServices/03" +
+        "", IsWrapped=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public partial class GetMetadataEx2Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/TeamFoundation/2005/06/WorkItemTracking/ClientServices/03", Order=0)]
+        public System.Data.DataSet metadata;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/TeamFoundation/2005/06/WorkItemTracking/ClientServices/03", Order=1)]
+        public string dbStamp;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/TeamFoundation/2005/06/WorkItemTracking/ClientServices/03", Order=2)]
+        public int locale;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/TeamFoundation/2005/06/WorkItemTracking/ClientServices/03", Order=3)]
+        public int comparisonStyle;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.microsoft.com/TeamFoundation/2005/06/WorkItemTracking/ClientServices/03", Order=4)]
+        public int mode;
+        
+        public GetMetadataEx2Response() {
+        }
+        
+        public GetMetadataEx2Response(System.Data.DataSet metadata, string dbStamp, int locale, int comparisonStyle, int mode) {
+            this.metadata = metadata;
+            this.dbStamp = dbStamp;
+            this.locale = locale;
+            this.comparisonStyle = comparisonStyle;
+            this.mode = mode;
+        }
+    }
+}
