@@ -13,7 +13,11 @@ namespace Balder.Build.Tasks.Example
     {
         public static void Main(string[] args)
         {
-            if (args[0] == "MergedFileSet")
+            if (args[0] == "CreateWorkItemsReport")
+            {
+                new CreateWorkItemsReport().ExecuteTask();
+            }
+            else if (args[0] == "MergedFileSet")
             {
                 // One nested file set per further argument, each argument an include pattern
                 MergedFileSet merged = new MergedFileSet();
