@@ -31,16 +31,25 @@ namespace Balder.Build.Tasks
             // Arguments map in order to workItemId, revisionId, minimumRevisionId, asOfDate,
             // useMaster and an empty metadataHave. The out values replace the initial empty stamp
             // and DataSet, and the returned DataSet is not used.
-            DataSet result = webService.GetWorkItem(
-                requestHeader,
-                13596,
-                1,
-                0,
-                DateTime.Now,
-                true,
-                new MetadataTableHaveEntry[] { },
-                out dbStamp,
-                out dsResultQuery);
+            try
+            {
+                DataSet result = webService.GetWorkItem(
+                    requestHeader,
+                    13596,
+                    1,
+                    0,
+                    DateTime.Now,
+                    true,
+                    new MetadataTableHaveEntry[] { },
+                    out dbStamp,
+                    out dsResultQuery);
+                webService.Close();
+            }
+            catch
+            {
+                webService.Abort();
+                throw;
+            }
         }
 
     }
